@@ -11,8 +11,7 @@ public class CameraDetect : MonoBehaviour {
 	public void onCameraPress(GameObject obj,bool isPress)
 	{
 		Vector3 pos = Input.mousePosition;
-		bool fingerPress = isPress;
-		if (fingerPress) {
+		if (isPress) {
 			// Only press-down records the start point; release leaves it unchanged.
 			BattleCameraControlByFinger.first=pos;
 			Debug.Log ("onCameraPress");
